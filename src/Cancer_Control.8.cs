@@ -2,14 +2,11 @@ using UnityEngine;
 using UnityEngine.UI;
 using System;
 using UnityEngine.Advertisements;
-using Facebook.Unity;
 
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
-using Facebook.Unity;
-using UnityEngine.Networking;
 
 public partial class Cancer_Control : MonoBehaviour {
     /// <summary>

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
-using Facebook.Unity;
 
 public partial class Cancer_Control : MonoBehaviour {
     //Sound
@@ -19,7 +18,6 @@ public partial class Cancer_Control : MonoBehaviour {
     /// already playing.
     /// </summary>
     public AudioSource source;
-    public float timestorage;
     /// <summary>
     /// These three flags track chemotherapy, surgery and radiation separately. Each treatment needs
     /// its own flag and they should not be merged.

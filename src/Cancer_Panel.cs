@@ -3,8 +3,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 public partial class Cancer_Panel : MonoBehaviour {
-    public AudioSource source;
-    public AudioClip Cancerclick;
     public Text Cancer_Label;
     public Text Label_1_Cancers;
     public Text Label_2_Cancers;
@@ -21,12 +19,9 @@ public partial class Cancer_Panel : MonoBehaviour {
     public GameObject Panel_Upgrades;
     public GameObject Panel_DNA_LACK;
 
-    public Text Upg_Cancer_Label;
     public Text Upg_1_But_Label;
     public Text Upg_2_But_Label;
     public Text Upg_3_But_Label;
-    public Text Upg_4_But_Label;
-    public Text Upg_5_But_Label;
 
     public Text Upg_1_Description;
     public Text Upg_2_Description;
@@ -46,7 +41,7 @@ public partial class Cancer_Panel : MonoBehaviour {
     private float Cur_Time;
     private string Cancer_type;
     private int Cur_Level;
-    private int cost1, cost2, cost3, cost4, cost5;
+    private int cost1, cost2, cost3;
 
     private bool Meta;
 

@@ -3,7 +3,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using UnityEngine.Purchasing;
-using UnityEngine.Purchasing.Security;
 
 
 

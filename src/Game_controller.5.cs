@@ -3,8 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using UnityEngine.Purchasing;
-using Facebook;
-using Facebook.Unity;
 using UnityEngine.Advertisements;
 
 public partial class Game_controller : MonoBehaviour

@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.Advertisements;
+using UnityEngine.Purchasing;
+using UnityEngine.UI;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Plays the game through the console host as a person would, with PlayerPrefs in a file of the
+/// test's own and a seeded Random. Disposing fails the test if a script threw.
+/// </summary>
+public sealed class Play : IDisposable
+{
+    public readonly StringWriter Output = new StringWriter();
+    public GameHost Host;
+    readonly string prefs = Path.Combine(Path.GetTempPath(), "cancer-test-" + Guid.NewGuid().ToString("N") + ".txt");
+
+    public Play(int seed = 1)
+    {
+        PlayerPrefs.FilePath = prefs;
+        UnityEngine.Random.InitState(seed);
+        Time.timeScale = 1;
+        Engine.Exceptions = 0;
+        Engine.QuitRequested = false;
+        Advertisement.NextResult = ShowResult.Finished;
+        Store.Paid = false;
+        Host = new GameHost(Output);
+    }
+
+    /// <summary>Starts the host again on the same PlayerPrefs file, as a restart of the game.</summary>
+    public void Restart()
+    {
+        PlayerPrefs.FilePath = prefs;
+        Host = new GameHost(Output);
+    }
+
+    public Play Do(params string[] commands)
+    {
+        foreach (string command in commands) Host.Execute(command);
+        return this;
+    }
+
+    public static GameObject Obj(string name) { return Engine.Objects.First(o => o.name == name); }
+    public static string Text(string name) { return Obj(name).GetComponent<Text>().text; }
+    public static bool Shown(string name) { return Obj(name).activeSelf; }
+    public static T Script<T>() where T : MonoBehaviour { return Engine.Scripts.OfType<T>().First(); }
+
+    public void Dispose()
+    {
+        File.Delete(prefs);
+        Assert.True(Engine.Exceptions == 0, "script exceptions:\n" + Output);
+    }
+}
