@@ -14,7 +14,7 @@ public static class Scenes
 
     static readonly Type[] Game =
     {
-        typeof(Game_controller), typeof(Cancer_Control), typeof(Age_Tracker_Continue),
+        typeof(Game_controller), typeof(Cancer_Control), typeof(Cancer_Panel), typeof(Age_Tracker_Continue),
         typeof(Cancer_Settings), typeof(Tumor_Control), typeof(Time_Control), typeof(Mutation_Point_Tracker),
         typeof(NameofCharacter), typeof(Cancer_Background_music), typeof(Cancer_Store), typeof(GemTracker),
         typeof(Jokes), typeof(Button_click_audio),

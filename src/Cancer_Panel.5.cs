@@ -20,8 +20,7 @@ public partial class Cancer_Panel : MonoBehaviour
     public Text Upg_4_But_Label;
     public Text Upg_5_But_Label;
     /// <summary>
-    /// These costs are read during a click but assigned elsewhere. Until they are set they default
-    /// to 0, which makes both upgrades free.
+    /// These costs are read during a click and set by Open_Upgrades when the panel opens.
     /// </summary>
     int cost4;
     int cost5;

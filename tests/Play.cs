@@ -44,6 +44,13 @@ public sealed class Play : IDisposable
         return this;
     }
 
+    /// <summary>From the menu's hub, sets up a patient and starts the game as a player does.</summary>
+    public Play NewGame(string gender = "0", string difficulty = "1")
+    {
+        return Do("wait 2", "click Menu_control.Click_cancer", "wait 2", "click Menu_control.Click_New_Game", "wait 1",
+            "set Name Ann", "set Gender " + gender, "set Difficulty_Slide " + difficulty, "click Menu_control.StartCancerGame", "wait 3");
+    }
+
     public static GameObject Obj(string name) { return Engine.Objects.First(o => o.name == name); }
     public static string Text(string name) { return Obj(name).GetComponent<Text>().text; }
     public static bool Shown(string name) { return Obj(name).activeSelf; }
