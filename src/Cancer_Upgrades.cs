@@ -2545,7 +2545,6 @@ public class Cancer_Upgrades : MonoBehaviour
     /// <summary>
     /// Flips level 1's active flag for the factor whose title is showing, but only once that level
     /// is bought (level above 0). The sound plays even when no branch matches and nothing flips.
-    /// LVL1_Button also calls this at its end.
     /// </summary>
     public void LVL1_Toggle()
     {
@@ -2596,7 +2595,7 @@ public class Cancer_Upgrades : MonoBehaviour
     }
     /// <summary>
     /// Same as LVL1_Toggle for level 2. The check is level above 1, so OVWT_LVL 1 leaves the OVWT
-    /// level 2 flag alone. LVL2_Button also calls this at its end.
+    /// level 2 flag alone.
     /// </summary>
     public void LVL2_Toggle()
     {
@@ -2643,8 +2642,7 @@ public class Cancer_Upgrades : MonoBehaviour
         }
     }
     /// <summary>
-    /// Same as LVL1_Toggle for level 3, with the check level above 2. LVL3_Button also calls this
-    /// at its end.
+    /// Same as LVL1_Toggle for level 3, with the check level above 2.
     /// </summary>
     public void LVL3_Toggle()
     {
@@ -2691,8 +2689,7 @@ public class Cancer_Upgrades : MonoBehaviour
         }
     }
     /// <summary>
-    /// Same as LVL1_Toggle for level 4, with the check level above 3. LVL4_Toggle is called at the
-    /// end of LVL4_Button.
+    /// Same as LVL1_Toggle for level 4, with the check level above 3.
     /// </summary>
     public void LVL4_Toggle()
     {
@@ -2740,8 +2737,7 @@ public class Cancer_Upgrades : MonoBehaviour
     }
     /// <summary>
     /// Same as LVL1_Toggle for level 5, with the check level above 4. It is the only toggle handler
-    /// that also requires its Toggle component to be enabled. LVL5_Button also calls this at its
-    /// end.
+    /// that also requires its Toggle component to be enabled.
     /// </summary>
     public void LVL5_Toggle()
     {
@@ -2894,9 +2890,6 @@ public class Cancer_Upgrades : MonoBehaviour
                 PlayerPrefs.SetInt("GEN_LVL", 1);
                 Click_GEN_Button();
             }
-            // Runs after the redraw. The title it compares is unchanged by the redraw, so it
-            // resolves to the same factor.
-            LVL1_Toggle();
         }
     }
     /// <summary>
@@ -2990,8 +2983,6 @@ public class Cancer_Upgrades : MonoBehaviour
                 PlayerPrefs.SetInt("GEN_LVL", 2);
                 Click_GEN_Button();
             }
-            // Runs after the redraw, against the same factor title.
-            LVL2_Toggle();
         }
     }
     /// <summary>
@@ -3082,8 +3073,6 @@ public class Cancer_Upgrades : MonoBehaviour
                 PlayerPrefs.SetInt("GEN_LVL", 3);
                 Click_GEN_Button();
             }
-            // Runs after the redraw, against the same factor title.
-            LVL3_Toggle();
         }
     }
     /// <summary>
@@ -3174,8 +3163,6 @@ public class Cancer_Upgrades : MonoBehaviour
                 PlayerPrefs.SetInt("GEN_LVL", 4);
                 Click_GEN_Button();
             }
-            // Runs after the redraw, against the same factor title.
-            LVL4_Toggle();
         }
     }
     /// <summary>
@@ -3265,8 +3252,6 @@ public class Cancer_Upgrades : MonoBehaviour
                 PlayerPrefs.SetInt("GEN_LVL", 5);
                 Click_GEN_Button();
             }
-            // LVL5_Toggle also checks LVL_5_Toggle.enabled, which this method never sets.
-            LVL5_Toggle();
         }
     }
 }
