@@ -283,12 +283,12 @@ public class Cancer_Settings : MonoBehaviour {
 	}
 
 	void Update(){
-		// On Android the back button arrives as KeyCode.Escape. It pauses at once and opens the
-		// quit prompt a moment later.
+		// On Android the back button arrives as KeyCode.Escape. It pauses and opens the quit
+		// prompt; a delayed call would never run while paused.
 		if ((Input.GetKey(KeyCode.Escape))){
 			Androidquit = true;
 			click_Settings();
-			Invoke("click_main_Menu", .01f);
+			click_main_Menu();
 		}
 	}
 
