@@ -170,6 +170,9 @@ public class Age_Tracker_Continue : MonoBehaviour {
 		Black_Panel_Image = Black_Panel.GetComponent<Image>();
 		// The AudioSource has to sit on this same GameObject.
 		source = GetComponent<AudioSource>();
+		// The age left by the last game is not rolled again; the first roll waits for this game's
+		// starting age.
+		Cur_Age = Data_Storage.Age;
 
 		Panel_Game_Over = GameObject.Find("Panel_Game_Over");
 		Panel_Gem_Failure = GameObject.Find("Panel_Gem_Failure");

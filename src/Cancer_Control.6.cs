@@ -521,7 +521,7 @@ public partial class Cancer_Control : MonoBehaviour
             else if (Data_Storage.Difficulty == 2)
             {
                 Serial_Var_Storage.Nerv_SCT_Wins_Medium++;
-                PlayerPrefs.SetInt("Nerve_SCT_Wins_Medium", Serial_Var_Storage.Nerv_SCT_Wins_Medium);
+                PlayerPrefs.SetInt("Nerv_SCT_Wins_Medium", Serial_Var_Storage.Nerv_SCT_Wins_Medium);
                 if (Serial_Var_Storage.Nerv_SCT_Wins_Medium == 1)
                 {
                     Earned = 20;
@@ -1148,8 +1148,8 @@ public partial class Cancer_Control : MonoBehaviour
         if (Earned == 1)
         {
             Earned_Gems.text = "You earned 5 gems for beating wining with this cancer type again or by having a metastatic tumor as the biggest. Maybe try a harder difficulty?";
-            // A repeat win adds 1 to GEMS, and the total is saved straight away.
-            Serial_Var_Storage.GEMS++;
+            // A repeat win adds the 5 gems the text promises, and the total is saved straight away.
+            Serial_Var_Storage.GEMS += 5;
             PlayerPrefs.SetInt("GEMS", Serial_Var_Storage.GEMS);
         }
         else
