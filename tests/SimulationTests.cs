@@ -103,8 +103,8 @@ public class SimulationTests
         using (Play play = new Play().NewGame("0", "3"))
         {
             // At 119 the tables make death certain.
-            Data_Storage.Age = 118;
-            play.Do("wait 12");
+            Data_Storage.Age = 119;
+            play.Do("wait 3");
             Assert.True(Play.Shown("Panel_Game_Over"));
             Assert.StartsWith("Ann died from ", Play.Text("Death_Details"));
             Assert.Equal("1 Gem", Play.Text("Gem_Price"));
@@ -137,6 +137,7 @@ public class SimulationTests
             Assert.Equal("Start", Engine.SceneName);
 
             // The next game does not roll death at the age the last one ended at (119, certain).
+            Data_Storage.Age = 119;
             play.NewGame().Do("wait 2");
             Assert.False(Play.Shown("Panel_Game_Over"));
         }
