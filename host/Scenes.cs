@@ -20,7 +20,8 @@ public static class Scenes
         typeof(Jokes), typeof(Button_click_audio),
     };
 
-    static readonly Type[] Tutorial = { typeof(Tutorial_Controller) };
+    // The tutorial shows the speed buttons (Speed_Control_Panel) and tells the player to use them.
+    static readonly Type[] Tutorial = { typeof(Tutorial_Controller), typeof(Time_Control) };
 
     public static Type[] For(string name)
     {

@@ -4,13 +4,6 @@ using Xunit;
 
 public class GameTests
 {
-    static string ShownBubble(string system)
-    {
-        for (int i = 0; i < 10; i++)
-            if (Play.Shown("DNA_" + system + "_But_Clicker_" + i)) return i.ToString();
-        return null;
-    }
-
     [Fact]
     public void GameStartsWithVideoAgeNameJokeAndBubbles()
     {
@@ -22,7 +15,7 @@ public class GameTests
             Assert.Equal("Age: 40", Play.Text("Age_Tracker"));
             Assert.Equal("Mutation Points :25", Play.Text("scoreText"));
             Assert.NotEqual("", Play.Text("Joke_Box"));
-            Assert.NotNull(ShownBubble("skin"));
+            Assert.NotNull(Play.ShownBubble("skin"));
             play.Do("wait 10");
             Assert.Equal(41, Data_Storage.Age);
         }
@@ -46,7 +39,7 @@ public class GameTests
         using (Play play = new Play().NewGame())
         {
             play.Do("wait 1.5");
-            string bubble = ShownBubble("skin");
+            string bubble = Play.ShownBubble("skin");
             Assert.NotNull(bubble);
             double before = Data_Storage.Mutation_points;
             play.Do("click Game_controller.Skin_But_Clicked_" + bubble);

@@ -51,6 +51,14 @@ public sealed class Play : IDisposable
             "set Name Ann", "set Gender " + gender, "set Difficulty_Slide " + difficulty, "click Menu_control.StartCancerGame", "wait 3");
     }
 
+    /// <summary>The number of a shown DNA bubble of that system, or null.</summary>
+    public static string ShownBubble(string system)
+    {
+        for (int i = 0; i < 10; i++)
+            if (Shown("DNA_" + system + "_But_Clicker_" + i)) return i.ToString();
+        return null;
+    }
+
     public static GameObject Obj(string name) { return Engine.Objects.First(o => o.name == name); }
     public static string Text(string name) { return Obj(name).GetComponent<Text>().text; }
     public static bool Shown(string name) { return Obj(name).activeSelf; }
