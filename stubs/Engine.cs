@@ -33,8 +33,10 @@ namespace UnityEngine
         static string pendingScene;
         static int scene;
         static int frames;
+        // Scaled time in double precision, so that timers due after a whole number of frames fire in that frame.
+        static double clock;
 
-        class Timer { public MonoBehaviour target; public string method; public float due; public int scene; }
+        class Timer { public MonoBehaviour target; public string method; public double due; public int scene; }
         class Routine { public MonoBehaviour target; public string method; public Stack<IEnumerator> stack; public float wait; public int scene; public int frame; }
 
         /// <summary>The scripts of the current scene, in the order they were added.</summary>
@@ -101,7 +103,8 @@ namespace UnityEngine
             Input.BeginFrame();
             float scaled = FrameStep * Time.timeScale;
             Time.deltaTime = scaled;
-            Time.time += scaled;
+            clock += scaled;
+            Time.time = (float)clock;
             int now = scene;
             foreach (MonoBehaviour script in scripts.ToArray())
             {
@@ -117,7 +120,7 @@ namespace UnityEngine
             }
             foreach (Timer timer in timers.ToArray())
             {
-                if (timer.scene != scene || timer.due > Time.time || !timers.Contains(timer)) continue;
+                if (timer.scene != scene || timer.due > clock + 1e-6 || !timers.Contains(timer)) continue;
                 timers.Remove(timer);
                 Call(timer.target, timer.method);
             }
@@ -125,7 +128,7 @@ namespace UnityEngine
             {
                 if (routine.scene != scene || routine.frame == frames || !routines.Contains(routine)) continue;
                 routine.wait -= scaled;
-                if (routine.wait <= 0) Step(routine);
+                if (routine.wait <= 1e-6) Step(routine);
             }
             Input.EndFrame();
             if (pendingScene != null) LoadScene(pendingScene);
@@ -170,7 +173,7 @@ namespace UnityEngine
 
         internal static void AddInvoke(MonoBehaviour target, string method, float delay)
         {
-            timers.Add(new Timer { target = target, method = method, due = Time.time + delay, scene = scene });
+            timers.Add(new Timer { target = target, method = method, due = clock + delay, scene = scene });
         }
 
         internal static void CancelInvoke(MonoBehaviour target, string method)
