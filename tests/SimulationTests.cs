@@ -29,6 +29,8 @@ public class SimulationTests
             Data_Storage.Age = 20;
             play.Do("wait 30");
             Assert.True(double.Parse(Play.Text("Cancer_Total")) > 100);
+            // A small tumour is drawn at the floor size of 5.
+            Assert.Equal(5f, Play.Obj("Skin_BCC_Can_Image").GetComponent<RectTransform>().rect.width, 3);
             for (int t = 0; t < 300 && Play.Text("Chemo_Display") != "Heavy Chemo"; t += 5) play.Do("wait 5");
             Assert.Equal("A tumor has been detected", Play.Text("Detection"));
             Assert.StartsWith("I have detected a tumor with my incredible skill. No other doctor compares. It is a Basal Cell", Play.Text("Detection_Description"));
