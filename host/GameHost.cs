@@ -109,7 +109,7 @@ public class GameHost
 
     void Set(string name, string value)
     {
-        GameObject target = Engine.Objects.FirstOrDefault(o => o.name == name);
+        GameObject target = Engine.Existing(name);
         Component control = target == null ? null : target.components.FirstOrDefault(c => c is InputField || c is Slider || c is Toggle);
         if (control is InputField) ((InputField)control).text = value;
         else if (control is Slider) ((Slider)control).value = float.Parse(value, CultureInfo.InvariantCulture);
@@ -130,7 +130,7 @@ public class GameHost
 
     void Show(string name)
     {
-        GameObject o = Engine.Objects.FirstOrDefault(x => x.name == name);
+        GameObject o = Engine.Existing(name);
         if (o == null)
         {
             output.WriteLine("no object " + name);

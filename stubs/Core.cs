@@ -62,8 +62,6 @@ namespace UnityEngine
     {
         /// <summary>Scales Invoke and WaitForSeconds timers; kept across scene loads.</summary>
         public static float timeScale = 1f;
-        public static float deltaTime { get; internal set; }
-        public static float time { get; internal set; }
     }
 
     public enum KeyCode { Escape }
@@ -88,11 +86,9 @@ namespace UnityEngine
         public static void Quit() { Engine.Log("[application quit]"); Engine.QuitRequested = true; }
     }
 
-    public class YieldInstruction { }
+    public class Coroutine { }
 
-    public class Coroutine : YieldInstruction { }
-
-    public class WaitForSeconds : YieldInstruction
+    public class WaitForSeconds
     {
         internal float seconds;
         public WaitForSeconds(float seconds) { this.seconds = seconds; }

@@ -37,7 +37,7 @@ namespace UnityEngine
         static double clock;
 
         class Timer { public MonoBehaviour target; public string method; public double due; public int scene; }
-        class Routine { public MonoBehaviour target; public string method; public Stack<IEnumerator> stack; public float wait; public int scene; public int frame; }
+        class Routine { public MonoBehaviour target; public string method; public IEnumerator body; public float wait; public int scene; public int frame; }
 
         /// <summary>The scripts of the current scene, in the order they were added.</summary>
         public static IList<MonoBehaviour> Scripts { get { return scripts.AsReadOnly(); } }
@@ -52,6 +52,13 @@ namespace UnityEngine
                 objects[name] = found;
             }
             return found;
+        }
+
+        /// <summary>The scene object of that name, or null if the scene has none.</summary>
+        public static GameObject Existing(string name)
+        {
+            GameObject found;
+            return objects.TryGetValue(name, out found) ? found : null;
         }
 
         /// <summary>Every object of the scene, in the order it was made.</summary>
@@ -102,9 +109,7 @@ namespace UnityEngine
             frames++;
             Input.BeginFrame();
             float scaled = FrameStep * Time.timeScale;
-            Time.deltaTime = scaled;
             clock += scaled;
-            Time.time = (float)clock;
             int now = scene;
             foreach (MonoBehaviour script in scripts.ToArray())
             {
@@ -183,8 +188,7 @@ namespace UnityEngine
 
         internal static Coroutine StartRoutine(MonoBehaviour target, string method, IEnumerator body)
         {
-            Routine routine = new Routine { target = target, method = method, stack = new Stack<IEnumerator>(), scene = scene, frame = frames };
-            routine.stack.Push(body);
+            Routine routine = new Routine { target = target, method = method, body = body, scene = scene, frame = frames };
             routines.Add(routine);
             Step(routine);
             return new Coroutine();
@@ -195,24 +199,14 @@ namespace UnityEngine
             routines.RemoveAll(r => r.target == target && r.method == method);
         }
 
-        // Runs a coroutine up to its next yield.
+        // Runs a coroutine up to its next yield: WaitForSeconds waits that long, anything else one frame.
         static void Step(Routine routine)
         {
-            bool ok = Guard(routine.target, routine.method ?? "coroutine", () =>
-            {
-                while (routine.stack.Count > 0)
-                {
-                    IEnumerator top = routine.stack.Peek();
-                    if (!top.MoveNext()) { routine.stack.Pop(); continue; }
-                    WaitForSeconds wait = top.Current as WaitForSeconds;
-                    IEnumerator nested = top.Current as IEnumerator;
-                    if (nested != null) { routine.stack.Push(nested); continue; }
-                    routine.wait = wait != null ? wait.seconds : 0;
-                    return;
-                }
-                routines.Remove(routine);
-            });
-            if (!ok) routines.Remove(routine);
+            bool more = false;
+            bool ok = Guard(routine.target, routine.method, () => more = routine.body.MoveNext());
+            if (!ok || !more) { routines.Remove(routine); return; }
+            WaitForSeconds wait = routine.body.Current as WaitForSeconds;
+            routine.wait = wait != null ? wait.seconds : 0;
         }
     }
 }

@@ -46,11 +46,6 @@ namespace UnityEngine
             return AddComponent(type);
         }
 
-        public T AddComponent<T>() where T : Component
-        {
-            return (T)AddComponent(typeof(T));
-        }
-
         public Component AddComponent(Type type)
         {
             Component c = (Component)Activator.CreateInstance(type, true);
@@ -125,11 +120,6 @@ namespace UnityEngine
             MethodInfo method = Engine.FindMethod(GetType(), methodName);
             if (method == null) throw new MissingMethodException(GetType().Name, methodName);
             return Engine.StartRoutine(this, methodName, (IEnumerator)method.Invoke(this, null));
-        }
-
-        public Coroutine StartCoroutine(IEnumerator routine)
-        {
-            return Engine.StartRoutine(this, null, routine);
         }
 
         public void StopCoroutine(string methodName)

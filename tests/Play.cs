@@ -59,7 +59,7 @@ public sealed class Play : IDisposable
         return null;
     }
 
-    public static GameObject Obj(string name) { return Engine.Objects.First(o => o.name == name); }
+    public static GameObject Obj(string name) { return Engine.Existing(name); }
     public static string Text(string name) { return Obj(name).GetComponent<Text>().text; }
     public static bool Shown(string name) { return Obj(name).activeSelf; }
     public static T Script<T>() where T : MonoBehaviour { return Engine.Scripts.OfType<T>().First(); }
