@@ -68,7 +68,6 @@ namespace UnityEngine
 
         public static void SetFloat(string key, float value) { Values[key] = value.ToString("0.0######", CultureInfo.InvariantCulture); Save(); }
 
-
         public static void DeleteAll() { Values.Clear(); Save(); }
     }
 }
