@@ -13,8 +13,8 @@ public class Age_Tracker_Continue : MonoBehaviour {
 
 	public Text Age_Tracker;
 	/// <summary>
-	/// Last age this script has seen. It starts at 0, so age 0 is rolled only if Data_Storage.Age
-	/// changes to 0 from some other value.
+	/// Last age this script has seen. Start sets it to Data_Storage.Age, so the first roll comes
+	/// when the age next changes.
 	/// </summary>
 	private int Cur_Age;
 
