@@ -319,8 +319,8 @@ public class Age_Tracker_Continue : MonoBehaviour {
 				// ages are 0..119. The last entry is 100000, which every roll meets, so age 119
 				// always dies. The entries for 115..119 are the same as in the female table.
 				int[] Male_Death_Odss_Array = {39, 28, 21, 18, 16, 14, 12, 11, 10, 9, 10, 13, 20, 29, 40, 50, 62, 74, 87, 101, 115, 125, 130, 133, 134,136, 139, 142, 145, 149, 153, 157, 161, 166, 171, 178, 185, 193, 201, 212, 225, 241, 261, 284, 310, 340, 373, 411, 453, 498, 547, 599, 656, 715, 780, 848, 917, 986, 1057, 1135, 1220, 1306, 1392, 1481, 1582, 1698, 1829, 1977, 2144, 2338, 2554, 2788, 3037, 3309, 3625, 3988, 4387, 4825, 5312, 5871, 6508, 7213, 7991, 8852, 9814, 10890, 12088, 13414, 14869, 16452, 18160, 19988, 21933, 23988, 26026, 28010, 29901, 31657, 33240, 34902, 36647, 38480, 40404, 42424, 44545, 46772, 49111, 51567, 54145, 56852, 59695, 62680, 65814, 69104, 72560, 76188, 79997, 83997, 88197, 100000};
-				// An age below 0 or above 119 throws IndexOutOfRangeException here.
-				odds = Male_Death_Odss_Array[Cur_Age];
+				// An age below 0 throws IndexOutOfRangeException here; ages above 119 use the last entry.
+				odds = Male_Death_Odss_Array[Mathf.Min(Cur_Age, Male_Death_Odss_Array.Length - 1)];
 				// Death happens when the roll is at or below the entry, which is odds + 1 values
 				// out of 100000. At age 30 the entry is 153, so 154 of 100000 rolls kill, about
 				// 0.15 %. At 118 it is 88197, about 88 %.
@@ -1165,7 +1165,7 @@ public class Age_Tracker_Continue : MonoBehaviour {
 				// Female odds out of 100000, with the same layout and the same 0..119 range as the
 				// male table. At age 30 the entry is 71, so 72 of 100000 rolls kill.
 				int[] Female_Death_Odss_Array = {34, 22, 16, 13, 11, 10, 9, 9, 8, 8, 8, 10, 12, 15, 19, 23, 26, 30, 33, 37, 40, 44, 47, 49, 52, 55, 58, 61, 64, 67, 71, 75, 80, 86, 93, 100, 108, 116, 124, 133, 144, 156, 169, 184, 201, 219, 240, 263, 290, 318, 348, 379, 410, 442, 477, 515, 552, 589, 626, 668, 717, 772, 833, 903, 983, 1074, 1175, 1288, 1414, 1561, 1727, 1904, 2090, 2293, 2529, 2804, 3113, 3458, 3846, 4300, 4817, 5377, 5977, 6636, 7382, 8238, 9218, 10330, 11574, 12947, 14444, 16059, 17785, 19616, 21467, 23309, 25108, 26830, 28440, 30146, 31955, 33872, 35905, 38059, 40343, 42763, 45329, 48049, 50932, 53988, 57227, 60661, 64300, 68158, 72248, 76188, 79997, 83997, 88197, 100000};
-				odds = Female_Death_Odss_Array[Cur_Age];
+				odds = Female_Death_Odss_Array[Mathf.Min(Cur_Age, Female_Death_Odss_Array.Length - 1)];
 				// Same rule as the male branch: death at or below the entry.
 				if (odds >= RandInt) {
 						int RandInt2 = Random.Range(0,100000);
@@ -2063,13 +2063,16 @@ public class Age_Tracker_Continue : MonoBehaviour {
 	/// <summary>
 	/// Shows the game-over panel and the death text, then lowers alpha by 0.015 every 0.01 s. Once
 	/// alpha is 0 or below, the black panel is switched off and the game pauses. Everything before
-	/// the alpha check runs again on every step.
+	/// the alpha check runs again on every step, except the death sound, which plays only while
+	/// the game-over panel is still hidden.
 	/// </summary>
 	private void Black_fade_out(){
 		// Stops the fade-in loop so the two fades don't push the alpha in opposite directions.
 		CancelInvoke ("Black_fade_in");
 		Black_Panel.gameObject.SetActive(true);
-		source.PlayOneShot(NaturalDeath, Data_Storage.Effect_volume);
+		if (!Panel_Game_Over.gameObject.activeSelf) {
+			source.PlayOneShot(NaturalDeath, Data_Storage.Effect_volume);
+		}
 		Panel_Game_Over.gameObject.SetActive(true);
 		// Uses the stored name and age as they are at each step.
 		Death_Details.text = Data_Storage.Patient_Name + " died from " + Death_type + " at the age of " + Data_Storage.Age.ToString();

@@ -36,6 +36,8 @@ namespace UnityEngine
     public static class Mathf
     {
         public static float Pow(float f, float p) { return (float)Math.Pow(f, p); }
+
+        public static int Min(int a, int b) { return Math.Min(a, b); }
     }
 
     public static class Random

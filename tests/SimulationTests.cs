@@ -116,6 +116,11 @@ public class SimulationTests
             Assert.False(Play.Shown("Panel_Game_Over"));
             Assert.Equal(1f, Time.timeScale);
             Assert.Equal(49, PlayerPrefs.GetInt("GEMS"));
+            // Past the tables' last age, death stays certain.
+            play.Do("wait 12");
+            Assert.Equal(120, Data_Storage.Age);
+            Assert.True(Play.Shown("Panel_Game_Over"));
+            Assert.Equal("2 Gems", Play.Text("Gem_Price"));
 
             // Short of gems: the failure panel, nothing taken.
             Serial_Var_Storage.GEMS = 1;
