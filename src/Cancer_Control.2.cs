@@ -17,7 +17,7 @@ public partial class Cancer_Control : MonoBehaviour
             screenwidth = Dr_note.rect.width * 2.2f;
 
             //Vert
-            widthofdr = Dr_note.rect.height;
+            widthofdr = Dr_note.rect.width;
             // Same 2.2 ratio vertically. For example, a 300-unit-tall panel gives a screenheight
             // of 660.
             screenheight = Dr_note.rect.height * 2.2f;
