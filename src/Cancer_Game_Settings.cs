@@ -28,8 +28,8 @@ public class Cancer_Game_Settings : MonoBehaviour
     {
         Settings_Panel = GameObject.Find("Settings_Panel");
         Confirmation_Panel = GameObject.Find("Confirmation_Panel");
-        Settings_Panel.gameObject.SetActive(true);
-        Confirmation_Panel.gameObject.SetActive(true);
+        Settings_Panel.gameObject.SetActive(false);
+        Confirmation_Panel.gameObject.SetActive(false);
     }
     public void click_Settings()
     {
@@ -77,6 +77,7 @@ public class Cancer_Game_Settings : MonoBehaviour
     public void click_quit_confirm()
     {
         source.PlayOneShot(Cancerclick, Data_Storage.Effect_volume);
+        Time.timeScale = 1f;
         SceneManager.LoadScene("Start");
     }
 }
