@@ -285,7 +285,7 @@ public class Cancer_Settings : MonoBehaviour {
 	void Update(){
 		// On Android the back button arrives as KeyCode.Escape. It pauses and opens the quit
 		// prompt; a delayed call would never run while paused.
-		if ((Input.GetKey(KeyCode.Escape))){
+		if ((Input.GetKeyDown(KeyCode.Escape))){
 			Androidquit = true;
 			click_Settings();
 			click_main_Menu();
@@ -320,8 +320,8 @@ public class Cancer_Settings : MonoBehaviour {
 	public void click_Back () {
 		//Turn off the elements for the pause menu
 		Panel_Settings.gameObject.SetActive(false);
-		// Escape is read with GetKey, so while it is held click_Settings runs every frame, and
-		// from the second frame on Cur_Time captures the 0 it set itself. Restoring Cur_Time then
+		// Escape can be pressed again while already paused, and then click_Settings runs again and
+		// Cur_Time captures the 0 it set itself. Restoring Cur_Time then
 		// would leave the game frozen, so a pause from the back key always resumes at normal
 		// speed.
 		if (!Androidquit) {

@@ -77,6 +77,9 @@ namespace UnityEngine
 
         public static bool GetKey(KeyCode key) { return held == key; }
 
+        /// <summary>A host press lasts one frame, so the key goes down in the frame it is held.</summary>
+        public static bool GetKeyDown(KeyCode key) { return held == key; }
+
         internal static void BeginFrame() { held = pressed; pressed = null; }
         internal static void EndFrame() { held = null; }
     }
