@@ -659,6 +659,8 @@ public class Menu_control : MonoBehaviour
     {
 		Data_Storage.Back_volume = Background_music_slider.value;
         Data_Storage.Effect_volume = Sound_effects_slider.value;
+		PlayerPrefs.SetFloat("MusicVolume", Background_music_slider.value);
+		PlayerPrefs.SetFloat("SoundEffects", Sound_effects_slider.value);
 	}
 
 	void playcancerclick()

@@ -144,6 +144,10 @@ public class MenuJobTests
             play.Do("wait 2", "set Background_music_slider 0.25", "set Sound_effects_slider 0.5", "click Menu_control.Changesound", "wait 0.1");
             Assert.Equal(0.25f, Play.Obj("Menu_Background_Music").GetComponent<AudioSource>().volume);
             Assert.Equal(0.5f, Data_Storage.Effect_volume);
+            // Opening the cancer menu reads the volumes back from the save, so they are kept.
+            play.Do("click Menu_control.Click_cancer", "wait 0.1");
+            Assert.Equal(0.25f, Data_Storage.Back_volume);
+            Assert.Equal(0.5f, Data_Storage.Effect_volume);
 
             PlayerPrefs.SetFloat("MusicVolume", 0.75f);
             play.Do("click Menu_control.Click_cancer", "wait 0.1");
