@@ -70,6 +70,7 @@ public class Settings_Script : MonoBehaviour
     public void click_quit_confirm()
     {
         source.PlayOneShot(Cancerclick, Data_Storage.Effect_volume);
+        Time.timeScale = 1;
         SceneManager.LoadScene("Start");
     }
 }
