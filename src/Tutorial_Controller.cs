@@ -340,7 +340,7 @@ public class Tutorial_Controller : MonoBehaviour
         }
         if (Meta_2_Numb > 0)
         {
-            float Tumor_Size = (float)(System.Math.Log(Primary_Numb, 7) * System.Math.Log(Primary_Numb, 7) / 2);
+            float Tumor_Size = (float)(System.Math.Log(Meta_2_Numb, 7) * System.Math.Log(Meta_2_Numb, 7) / 2);
             RectTransform Scale = Meta2.GetComponent<RectTransform>();
             Scale.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Tumor_Size);
             Scale.SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Tumor_Size);
@@ -353,7 +353,7 @@ public class Tutorial_Controller : MonoBehaviour
         }
         if (Meta_1_Numb > 0)
         {
-            float Tumor_Size = (float)(System.Math.Log(Primary_Numb, 7) * System.Math.Log(Primary_Numb, 7) / 2);
+            float Tumor_Size = (float)(System.Math.Log(Meta_1_Numb, 7) * System.Math.Log(Meta_1_Numb, 7) / 2);
             RectTransform Scale = Meta1.GetComponent<RectTransform>();
             Scale.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Tumor_Size);
             Scale.SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Tumor_Size);
@@ -366,7 +366,7 @@ public class Tutorial_Controller : MonoBehaviour
         }
         if (Meta_3_Numb > 0)
         {
-            float Tumor_Size = (float)(System.Math.Log(Primary_Numb, 7) * System.Math.Log(Primary_Numb, 7) / 2);
+            float Tumor_Size = (float)(System.Math.Log(Meta_3_Numb, 7) * System.Math.Log(Meta_3_Numb, 7) / 2);
             RectTransform Scale = Meta3.GetComponent<RectTransform>();
             Scale.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Tumor_Size);
             Scale.SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Tumor_Size);
@@ -1062,7 +1062,10 @@ public class Tutorial_Controller : MonoBehaviour
     {
         // Stops any fade-in still running so the two loops do not fight over alpha.
         CancelInvoke("Red_fade_in");
-        source.PlayOneShot(scream, Data_Storage.Effect_volume);
+        if (!End_Panel.gameObject.activeSelf)
+        {
+            source.PlayOneShot(scream, Data_Storage.Effect_volume);
+        }
 
         Red_Panel.gameObject.SetActive(true);
         End_Panel.gameObject.SetActive(true);
