@@ -5,7 +5,7 @@ using UnityEngine.Advertisements;
 
 public partial class Cancer_Control : MonoBehaviour
 {
-    #region ScreenResize
+    #region Radiation End
     /// <summary>
     /// Runs when radiation on this cancer ends. Growth doubles, and the doctor's radiation text is
     /// either set or cleared. Every _REC method below follows the same pattern for its own growth
